@@ -27,32 +27,32 @@ namespace Complib {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ak != null)) {
-                    this.ak(this, new CollectionCompositionRowChangeEvent(((CollectionCompositionRow)(e.Row)), e.Action));
+                if ((this.CollectionCompositionRowChanged != null)) {
+                    this.CollectionCompositionRowChanged(this, new CollectionCompositionRowChangeEvent(((CollectionCompositionRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.aj != null)) {
-                    this.aj(this, new CollectionCompositionRowChangeEvent(((CollectionCompositionRow)(e.Row)), e.Action));
+                if ((this.CollectionCompositionRowChanging != null)) {
+                    this.CollectionCompositionRowChanging(this, new CollectionCompositionRowChangeEvent(((CollectionCompositionRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.am != null)) {
-                    this.am(this, new CollectionCompositionRowChangeEvent(((CollectionCompositionRow)(e.Row)), e.Action));
+                if ((this.CollectionCompositionRowDeleted != null)) {
+                    this.CollectionCompositionRowDeleted(this, new CollectionCompositionRowChangeEvent(((CollectionCompositionRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.al != null)) {
-                    this.al(this, new CollectionCompositionRowChangeEvent(((CollectionCompositionRow)(e.Row)), e.Action));
+                if ((this.CollectionCompositionRowDeleting != null)) {
+                    this.CollectionCompositionRowDeleting(this, new CollectionCompositionRowChangeEvent(((CollectionCompositionRow)(e.Row)), e.Action));
                 }
             }
             
