@@ -253,7 +253,7 @@ namespace Complib
 		/// Maps a tenor position to a calling position letter. Only even stages 4 to 16 have rows
 		/// in the table, and odd stages get blank rows.
 		/// </summary>
-		static private string CallingPosition(int tenorposition, int stage)
+		static internal string CallingPosition(int tenorposition, int stage)
 		{
 			char[,] Calling = new Char[13, 16] 
 			{

@@ -17,6 +17,7 @@ namespace Complib
                 string fileDump = System.IO.File.ReadAllText(fileName);
                 // Splitting on '\n' alone leaves any '\r' at the end of the lead-head field.
                 string[] rows = fileDump.Split('\n');
+                List = new LHGroup[rows.Length];
 
                 foreach (var item in rows)
                 {

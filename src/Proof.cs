@@ -54,6 +54,172 @@ namespace Complib
 
 		#region Proving Methods
 		/// <summary>
+		/// Proves the Composition against the Method, lead by lead from rounds. At each lead end the
+		/// next calling element is made if its call gives a lead head with the tenor in the
+		/// element's position; the call's PN then takes the place of as many changes at the end of
+		/// the lead. The touch ends at rounds, at the first false row unless ContinueIfFalse, at the
+		/// next course head once the calling has run out, or after 65535 rows.
+		/// </summary>
+		public void Prove()
+		{
+			int stage = _method.stage;
+			int leadlength = _method.changes.Length;
+			CallingElement[] calling = _composition.ExpandCalling();
+			int callIndex = 0;
+			string coursecalling = "";
+			string call = " ";
+			Row leadhead = new Row(stage);
+			bool end = false;
+
+			// The hash tables cover the ushort range of the row pointers
+			prow   = new UInt64[65536];
+			ptable = new UInt32[65536];
+			plist  = new UInt32[65536];
+			nextprow  = 1;
+			nextplist = 1;
+
+			_rowlist           = new Row[65535];
+			_leadheadlist      = new Row[65536];
+			_courseheadlist    = new Row[65536];
+			_calllist          = new string[65536];
+			_coursecallinglist = new string[65536];
+			_callscount        = new int[5];
+
+			_rlIndex = 0;
+			_lhIndex = 0;
+			_chIndex = 0;
+			_callsct = 0;
+			_istrue = true;
+			_truerows = 0;
+			_falserows = 0;
+			_roundblock = false;
+			_tenor = (byte)(stage - 1);
+
+			while (true)
+			{
+				_tenorposition = leadhead.BellPosition(_tenor);
+
+				// Rounds ends the touch, and so does the next course head once the calling has run out
+				if (_lhIndex > 0 && (leadhead.Rounds || (callIndex == calling.Length && _tenorposition == _tenor)))
+				{
+					_roundblock = leadhead.Rounds;
+					end = true;
+				}
+				else if (!AddRow(leadhead))
+					break;
+
+				_leadheadlist[_lhIndex] = leadhead;
+				_calllist[_lhIndex] = call;
+				_lhIndex++;
+
+				if (_tenorposition == _tenor)
+				{
+					if (_chIndex > 0)
+						_coursecallinglist[_chIndex - 1] = coursecalling;
+					coursecalling = "";
+					_courseheadlist[_chIndex] = leadhead;
+					_chIndex++;
+				}
+
+				if (end)
+					break;
+
+				// Rows of the plain lead, and the lead head it makes
+				Row[] rows = new Row[leadlength];
+				rows[0] = leadhead;
+				for (int i = 1; i < leadlength; i++)
+					rows[i] = rows[i - 1].ExecPN(_method.changes[i - 1]);
+				leadhead = rows[leadlength - 1].ExecPN(_method.changes[leadlength - 1]);
+				call = " ";
+
+				if (callIndex < calling.Length)
+				{
+					// The call's changes take the place of the last changes of the lead
+					string[] callchanges = Method.SplitPN(calling[callIndex].CallPN);
+					int first = leadlength - callchanges.Length;
+					Row[] calledrows = (Row[])rows.Clone();
+					Row calledleadhead = leadhead;
+
+					for (int i = 0; i < callchanges.Length; i++)
+					{
+						calledleadhead = calledrows[first + i].ExecPN(callchanges[i]);
+						if (first + i + 1 < leadlength)
+							calledrows[first + i + 1] = calledleadhead;
+					}
+
+					// Made only where it brings the tenor to the calling position
+					if (calledleadhead.BellPosition(_tenor) == calling[callIndex].Position)
+					{
+						string position = CompositionDisplay.CallingPosition(calling[callIndex].Position, stage);
+						string mark = " -sbd".Substring((int)calling[callIndex].Type, 1);
+
+						rows = calledrows;
+						leadhead = calledleadhead;
+						call = position + mark;
+						coursecalling = (coursecalling + " " + (calling[callIndex].Type == CallType.Bob ? "" : mark) + position).Trim();
+						_callscount[(int)calling[callIndex].Type]++;
+						_callsct++;
+						callIndex++;
+					}
+				}
+
+				// Rounds within the lead also ends the touch
+				for (int i = 1; i < leadlength && !end; i++)
+				{
+					if (rows[i].Rounds)
+					{
+						_roundblock = true;
+						end = true;
+					}
+					else if (!AddRow(rows[i]))
+						end = true;
+				}
+
+				if (end)
+					break;
+			}
+
+			if (_chIndex > 0)
+				_coursecallinglist[_chIndex - 1] = coursecalling;
+
+			Array.Resize(ref _rowlist, _rlIndex);
+			Array.Resize(ref _leadheadlist, _lhIndex);
+			Array.Resize(ref _calllist, _lhIndex);
+			Array.Resize(ref _courseheadlist, _chIndex);
+			Array.Resize(ref _coursecallinglist, _chIndex);
+
+			// Nothing scores music yet
+			_rowscorelist        = new int[_rlIndex];
+			_leadheadscorelist   = new int[_lhIndex];
+			_courseheadscorelist = new int[_chIndex];
+		}
+
+		/// <summary>
+		/// Proves a row and adds it to RowList. Returns false where the proof stops: a false row
+		/// unless ContinueIfFalse, which is left out of RowList, or the 65535 rows the ushort
+		/// pointers hold.
+		/// </summary>
+		private bool AddRow(Row row)
+		{
+			if (_rlIndex == 65535)
+				return false;
+
+			if (ProveRow(row))
+				_truerows++;
+			else
+			{
+				_falserows++;
+				_istrue = false;
+				if (!_continueiffalse)
+					return false;
+			}
+
+			_rowlist[_rlIndex] = row;
+			_rlIndex++;
+			return true;
+		}
+
+		/// <summary>
 		/// Arrays match only if they have the same length and equal elements.
 		/// </summary>
 		private bool SimilarArray(byte[] one, byte[] two)
@@ -115,7 +281,7 @@ namespace Complib
 				// Cycle through the linked lists comparing for duplicates
 				pli = (ushort)ptable[pti];
 				// Stays true only if the chain is empty, meaning the link to the new entry belongs
-				// in ptable. Otherwise pli ends at 0, so this branch links through plist[0].
+				// in ptable. Otherwise pli ends on the chain's last entry, and the new entry links after it.
 				updateptable = true;
 
 				while (pli > 0)
@@ -127,6 +293,10 @@ namespace Complib
 					// Return if row is false
 					if (prow[plist[pli] >> 16] == proofrow)
 						return false;
+
+					// Stop on the last entry of the chain, so the new row is linked after it
+					if ((ushort)plist[pli] == 0)
+						break;
 
 					// Cycle to next pointer in linked list
 					pli = (ushort)plist[pli];
