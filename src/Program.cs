@@ -112,7 +112,7 @@ namespace Complib
                 bool UpdateCompositions = false;
 
                 AboutSplash.SetStatus("Checking on-line for new compositions...");
-                DateTime LastChecked = Convert.ToDateTime(AppSettings.MethodsUpdatedTimestamp);
+                DateTime LastChecked = Convert.ToDateTime(AppSettings.CompositionsUpdatedTimestamp);
                 DateTime DateTimeNow = DateTime.UtcNow;
 
                 switch (AppSettings.StartupCheckFrequency)
