@@ -55,6 +55,13 @@ namespace Complib
             CompositionListTableAdapter1.Fill(Program.localComplibDataSet.CompositionList);
         }
 
+        public static void LoadPersons()
+        {
+            Complib.ViewDataSetTableAdapters.PersonTableAdapter PersonTableAdapter1 =
+               new Complib.ViewDataSetTableAdapters.PersonTableAdapter();
+            PersonTableAdapter1.Fill(Program.localComplibDataSet.Person);
+        }
+
         #endregion
 
         #region Internet download Methods

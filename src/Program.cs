@@ -57,6 +57,12 @@ namespace Complib
             //load compositions from local ComplibDatabase
             Library.LoadCompositions();
 
+            //load the composers and other persons from local ComplibDatabase
+            Library.LoadPersons();
+
+            //load the lead-head groups
+            new LHGroups().LoadLHGroups();
+
             // Check for updates available from the on-line library - automatic update if configured
             if (AppSettings.AutoUpdateMethods)
             {

@@ -1,6 +1,7 @@
 using System;
 using System.Data.SQLite;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Complib.ViewDataSetTableAdapters;
 using Xunit;
@@ -85,6 +86,30 @@ namespace Complib.Tests
 			Assert.Equal(1, adapter.Delete(901));
 			adapter.Fill(table);
 			Assert.Null(table.FindByCollectionID(901));
+		}
+
+		[Fact]
+		public void MainWindowListsTheMethodsOfTheChosenCompositionAndShowsItProved()
+		{
+			Library.LoadMethods();
+			Library.LoadCompositions();
+			Library.LoadPersons();
+			using (MainForm main = new MainForm())
+			{
+				main.Show();
+				ListView compositions = Find<ListView>(main, "lvCompositions");
+				ListView methods = Find<ListView>(main, "lvMethods");
+				Assert.Equal(Program.localComplibDataSet.MethodList.Count, methods.Items.Count);
+
+				// 720 Three-Part, Minor, lead-head group b: Cambridge only, not Plain Bob (a)
+				compositions.Items[0].Selected = true;
+				Assert.Equal(new[] { "Cambridge Surprise Minor" }, methods.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
+
+				methods.Items[0].Selected = true;
+				Assert.Equal("Cambridge Surprise Minor", Program.selectedmethod.title);
+				Assert.StartsWith("\n720 Cambridge Surprise Minor\nComposed by Arthur J. Halliday\n", Find<RichTextBox>(main, "rtfComposition").Text);
+				Assert.Equal(6, Find<TreeView>(main, "tvRows").Nodes.Count);
+			}
 		}
 
 		private static void ClickInOptions(Action<OptionsForm> change, string button)
