@@ -15,8 +15,9 @@ namespace Complib
                 int index = 0;
                 string fileName = @"./lead-heads.txt";
                 string fileDump = System.IO.File.ReadAllText(fileName);
-                // Splitting on '\n' alone leaves any '\r' at the end of the lead-head field.
-                string[] rows = fileDump.Split('\n');
+                // Splitting on both line-end characters drops empty lines, so Windows line ends and
+                // a final newline leave no '\r' in a field and no empty row.
+                string[] rows = fileDump.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
                 List = new LHGroup[rows.Length];
 
                 foreach (var item in rows)
@@ -41,8 +42,8 @@ namespace Complib
         }
 
         /// <summary>
-        /// Returns the index in lhgroupstring of the first code not listed for this stage, or 0
-        /// when all are known; an unknown code at index 0 also gives 0.
+        /// Returns the index in lhgroupstring of the first code not listed for this stage, or -1
+        /// when all are known.
         /// </summary>
         public static int LHGroupsValidForStage(string lhgroupstring, int stage)
         {
@@ -86,7 +87,7 @@ namespace Complib
                 }
             }
 
-            return 0;
+            return -1;
         }
 
         public static bool LHGroupExistsInString(string lhgroupstring, string searchlhgroup)
@@ -105,8 +106,8 @@ namespace Complib
 
             for (int i = 0; i < lhgroupstring.Length; i++)
             {
-                // At the last character a two-character search falls through to the
-                // single-character branch and can match on its first character alone.
+                // A two-character search matches only both characters, never its first alone at
+                // the last character.
                 if (searchstring.Length == 2 && i < lhgroupstring.Length - 1)
                 {
                     if (lhgroupstring[i] == searchstring[0] && lhgroupstring[i + 1] == searchstring[1])
@@ -114,7 +115,7 @@ namespace Complib
                         return true;
                     }
                 }
-                else if (lhgroupstring[i] == searchstring[0])
+                else if (searchstring.Length == 1 && lhgroupstring[i] == searchstring[0])
                 {
                     if (i == (lhgroupstring.Length - 1))
                     {

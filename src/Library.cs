@@ -107,6 +107,8 @@ namespace Complib
 
                     System.IO.StreamReader sr = new System.IO.StreamReader(stream, encode);
                     string response = sr.ReadToEnd();
+                    sr.Close();
+                    resp.Close();
 
                     XmlDocument xmlDoc = new XmlDocument();
                     // With no resolver, external DTDs and entities are not fetched while parsing.
@@ -212,6 +214,8 @@ namespace Complib
                                         {
                                             MLR.PN = methodRow[methodAttributeCounter].FirstChild.InnerText.Substring(0, 100);
                                             MLR.Name += " {PN truncated}";
+                                            MLR.LeadendPN = methodRow[methodAttributeCounter].LastChild.InnerText;
+                                            MLR.Asymmetric = false;
                                         }
                                         else
                                         {
@@ -227,6 +231,7 @@ namespace Complib
                                         {
                                             MLR.PN = methodRow[methodAttributeCounter].FirstChild.InnerText.Substring(0, 100);
                                             MLR.Name += " {PN truncated}";
+                                            MLR.Asymmetric = true;
                                         }
                                         else
                                         {

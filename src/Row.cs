@@ -177,10 +177,11 @@ namespace Complib
                 return false;
             }
 
-            // Starts only where the window runs past the end of this row into the following one.
+            // Starts only where the window runs past the end of this row into the following one
+            // and ends within the joined string.
             // With stage 8 and a 3-character mask the starts are 6 and 7, covering positions 6-8
             // and 7-9 of the joined string.
-            for (byte moveToStart = (byte)endMatchBell; moveToStart < this._stage; moveToStart++) {
+            for (byte moveToStart = (byte)endMatchBell; moveToStart < this._stage && moveToStart + maskString.Length <= wrapString.Length; moveToStart++) {
                 patternFound = true;
 
                 for (byte checkStart = 0; checkStart < maskString.Length; checkStart++) {
@@ -206,6 +207,7 @@ namespace Complib
         /// <param name="row">Row.</param>
         public void Set(Row row) {
             this._stage = row.Stage;
+            this._bells = new byte[this._stage];
             for (int i = 0; i < this._stage; i++) {
                 this[i] = row[i];
             }
@@ -275,11 +277,11 @@ namespace Complib
             string b;
 
             // Each character that names a place copies the bell in that place unchanged.
-            // Characters outside the bell alphabet are ignored.
+            // Characters outside the bell alphabet, or naming a place above the stage, are ignored.
             for (int j = 0; j < pn.Length; j++) {
                 b = pn.Substring(j, 1);
 
-                for (int k = 0; k < 16; k++) {
+                for (int k = 0; k < this._stage; k++) {
                     if (b == srounds.Substring(k, 1)) {
                         result[k] = this[k];
                         break;
@@ -429,8 +431,12 @@ namespace Complib
         /// <param name="rowB">Row 2.</param>
         /// <returns>Bool.</returns>
         public static bool operator ==(Row rowA, Row rowB) {
-            // Rows of different stage are never equal. Rows of the same stage are compared bell by
-            // bell.
+            // A null row equals only null. Rows of different stage are never equal. Rows of the
+            // same stage are compared bell by bell.
+            if ((object)rowA == null || (object)rowB == null) {
+                return (object)rowA == (object)rowB;
+            }
+
             if (rowA.Stage != rowB.Stage) {
                 return false;
             }

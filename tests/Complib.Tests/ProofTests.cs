@@ -268,6 +268,19 @@ namespace Complib.Tests
 			Assert.True(row.MatchesWrapMask("785", "56781234"));
 			Assert.False(row.MatchesWrapMask("345", "56781234"));
 		}
+
+		[Fact]
+		public void SetTakesARowOfAnyStageAndRowsCompareWithNull()
+		{
+			Row row = new Row(6);
+			row.Set("1234567890");
+			Assert.Equal("1234567890", row.RowString);
+
+			Row none = null;
+			Assert.False(row == null);
+			Assert.True(row != null);
+			Assert.True(none == null);
+		}
 		#endregion
 
 		#region Lead head groups
@@ -280,14 +293,34 @@ namespace Complib.Tests
 
 			Assert.Contains(LHGroups.List, g => g.stage == 8 && g.lhcode == "b" && g.leadhead.RowString == "15738264");
 			Assert.Contains(LHGroups.List, g => g.stage == 10 && g.lhcode == "c1");
-			Assert.Equal(0, LHGroups.LHGroupsValidForStage("a b m", 8));
-			Assert.Equal(0, LHGroups.LHGroupsValidForStage("c1 k2", 10));
+			Assert.Equal(-1, LHGroups.LHGroupsValidForStage("a b m", 8));
+			Assert.Equal(-1, LHGroups.LHGroupsValidForStage("c1 k2", 10));
 			Assert.Equal(2, LHGroups.LHGroupsValidForStage("a c1", 8));
 			Assert.Equal(2, LHGroups.LHGroupsValidForStage("a c", 6));
+			Assert.Equal(0, LHGroups.LHGroupsValidForStage("c a", 6));
+			Assert.Equal(0, LHGroups.LHGroupsValidForStage("m1", 8));
 
 			Assert.True(LHGroups.LHGroupExistsInString("abc1c2", "c2"));
 			Assert.False(LHGroups.LHGroupExistsInString("abc1c2", "c"));
 			Assert.True(LHGroups.LHGroupExistsInString("abc1c2", "b"));
+			Assert.False(LHGroups.LHGroupExistsInString("b j", "j1"));
+		}
+
+		[Fact]
+		public void LeadHeadFileWithWindowsLineEndsAndAFinalNewlineLoads()
+		{
+			string text = File.ReadAllText("./lead-heads.txt");
+			try
+			{
+				File.WriteAllText("./lead-heads.txt", text.Replace("\n", "\r\n") + "\r\n");
+				Assert.True(new LHGroups().LoadLHGroups());
+				Assert.Equal(text.Split('\n').Length, LHGroups.List.Length);
+				Assert.Contains(LHGroups.List, g => g.stage == 8 && g.lhcode == "b" && g.leadhead.RowString == "15738264");
+			}
+			finally
+			{
+				File.WriteAllText("./lead-heads.txt", text);
+			}
 		}
 		#endregion
 	}
