@@ -84,20 +84,20 @@ namespace Complib
 				return;
 			}
 			FileStream fstr = new FileStream(SettingsPath, FileMode.Open);
-			BinaryReader bw = new BinaryReader(fstr);
+			BinaryReader br = new BinaryReader(fstr);
 			// The read order must match SaveSettings exactly: flags, thread count, check
 			// frequency, two timestamps, person ID, name, role. Adding or reordering a field
 			// breaks existing files unless both methods change together.
-			FlagIO = new FlagGroup { Int32 = bw.ReadInt32() };
-			ProvingThreads = bw.ReadInt32();
-            StartupCheckFrequency = bw.ReadInt32();
-            CompositionsUpdatedTimestamp = bw.ReadString();
-            MethodsUpdatedTimestamp = bw.ReadString();
-            CurrentUserPersonID = bw.ReadInt32();
-            CurrentUserName = bw.ReadString();
-            CurrentUserRole = (RoleType)bw.ReadInt32();
+			FlagIO = new FlagGroup { Int32 = br.ReadInt32() };
+			ProvingThreads = br.ReadInt32();
+            StartupCheckFrequency = br.ReadInt32();
+            CompositionsUpdatedTimestamp = br.ReadString();
+            MethodsUpdatedTimestamp = br.ReadString();
+            CurrentUserPersonID = br.ReadInt32();
+            CurrentUserName = br.ReadString();
+            CurrentUserRole = (RoleType)br.ReadInt32();
 
-            bw.Close();
+            br.Close();
 			fstr.Close();
 
 		}
@@ -129,9 +129,8 @@ namespace Complib
         
         public static string GetCurrentTimestamp()
         {
-            DateTime dt = DateTime.UtcNow;
             // "s" gives a sortable form like 2024-03-05T14:07:09, matching the default timestamps.
-            return dt.ToString("s");
+            return DateTime.UtcNow.ToString("s");
         
         }
 
