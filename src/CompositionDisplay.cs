@@ -386,7 +386,7 @@ namespace Complib
 						ca[col].Visible = true;
 
 						// Adjust width up if longer
-						if (Convert.ToInt32(rowlength) > ca[col].Width)
+						if (rowlength > ca[col].Width)
 							ca[col].Width = rowlength;
 					}
 				}
@@ -418,7 +418,7 @@ namespace Complib
 								// The course head column width is only set when the row is
 								// trimmed. It adds 2 for the parentheses or padding spaces added
 								// next.
-								ca[col].Width = Convert.ToInt32(colvalue.Length) + 2;
+								ca[col].Width = colvalue.Length + 2;
 							}
 							if (_rta[row].Parentheses)
 								colvalue = "(" + colvalue + ")";
@@ -426,7 +426,7 @@ namespace Complib
 								colvalue = " " + colvalue + " ";
 						}
 
-						int valuelength = Convert.ToInt32(colvalue.Length);
+						int valuelength = colvalue.Length;
 
 						// Calculate padding required to center value in the width
 						int pad = ca[col].Width - valuelength;

@@ -255,7 +255,7 @@ namespace Complib
                         }
                         // Every downloaded row becomes Master, including existing rows that were
                         // Local or Pending.
-                        MLR.LibraryState = Convert.ToInt32(LibraryState.Master); ;
+                        MLR.LibraryState = Convert.ToInt32(LibraryState.Master);
                         if (newValue){
                             // New rows are added only after all fields are set. Existing rows are
                             // already in the table, so editing them marks them Modified.

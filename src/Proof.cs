@@ -307,9 +307,9 @@ namespace Complib
 
 				// Update pointer to this element
 				if (updateptable)
-					ptable[pti] = ptable[pti] | (UInt32)(nextplist);
+					ptable[pti] = ptable[pti] | nextplist;
 				else
-					plist[pli] = plist[pli] | (UInt32)(nextplist);
+					plist[pli] = plist[pli] | nextplist;
 
 				// Keep track of pointers to linked list array
 				nextplist = (ushort)(nextplist + 1);

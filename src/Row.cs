@@ -54,8 +54,7 @@ namespace Complib
         /// <param name="s">The string to set the row to.</param>
         public Row(string s)
         {
-            this.SetUsingString
-                (s);
+            this.SetUsingString(s);
         }
 
         /// <summary>
@@ -112,8 +111,7 @@ namespace Complib
         private string GetRowString() {
             string s = string.Empty;
             for (byte i = 0; i < this._stage; i++) {
-                s = s + BellCharacter
-                    (this[i]);
+                s = s + BellCharacter(this[i]);
             }
 
             return s;
@@ -468,8 +466,7 @@ namespace Complib
         /// <returns>Row.</returns>
         public static Row operator *(Row a, Row b) {
             if (a.Stage != b.Stage) {
-                throw (new System.ArithmeticException
-                    ("Row stages are different."));
+                throw new System.ArithmeticException("Row stages are different.");
             }
 
             Row r = new Row(a.Stage);
@@ -490,8 +487,7 @@ namespace Complib
         /// <returns>Row.</returns>
         public static Row operator /(Row a, Row b) {
             if (a.Stage != b.Stage) {
-                throw (new System.ArithmeticException
-                    ("Row stages are different."));
+                throw new System.ArithmeticException("Row stages are different.");
             }
 
             Row r = new Row(a.Stage);
@@ -511,8 +507,7 @@ namespace Complib
         /// <returns>Row.</returns>
         public Row Coursehead(Row plainleadhead) {
             if (this._stage != plainleadhead.Stage) {
-                throw (new System.ArithmeticException
-                    ("Row stages are different."));
+                throw new System.ArithmeticException("Row stages are different.");
             }
 
             // The last bell's home is the last position.
