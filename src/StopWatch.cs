@@ -37,7 +37,7 @@ namespace Complib
 
 		public double Seconds
 		{
-			get {return total / 10000000D;}
+			get {return (double)total / TimeSpan.TicksPerSecond;}
 		}
 	}
 }
